@@ -2,14 +2,15 @@ namespace vdScrollableControl
 {
   public static class Dump
   {
+    private static bool startUp = true;
+
     /// <summary>
-    /// The getter always returns true and the setter discards its value, so callers reading StartUp
-    /// always see success.
+    /// Returns the value last set, or true when none has been set.
     /// </summary>
     public static bool StartUp
     {
-      get { return true; }
-      set { }
+      get { return startUp; }
+      set { startUp = value; }
     }
   }
 }
